@@ -18,7 +18,7 @@ namespace CcaServer {
                 ApplicationFiles = string.IsNullOrEmpty(app["ApplicationFiles"]) ? AppDomain.CurrentDomain.BaseDirectory : app["ApplicationFiles"]
             };
             using (Server.Open(app["BaseAddress"], settings)) {
-                Console.WriteLine("Stand-in CCA server listening on {0}CcaService and CcaObjects; stop it with Ctrl+C.", app["BaseAddress"]);
+                Console.WriteLine("Stand-in CCA server listening on {0}CcaService, CcaObjects and CcaReports; stop it with Ctrl+C.", app["BaseAddress"]);
                 Thread.Sleep(Timeout.Infinite);
             }
         }

@@ -34,6 +34,7 @@ namespace CcaServer {
             // One binding each: under Mono, endpoints that share a binding leave all but the first unanswered.
             host.AddServiceEndpoint(typeof(ICcaService), new BasicHttpBinding(), "CcaService");
             host.AddServiceEndpoint(typeof(ICcaObjects), new BasicHttpBinding(), "CcaObjects");
+            host.AddServiceEndpoint(typeof(ICcaReports), new BasicHttpBinding(), "CcaReports");
             host.Open();
             return host;
         }

@@ -150,6 +150,41 @@ namespace CcaPortal.Tests {
         }
 
         [Fact]
+        public void Reports() {
+            var reports = server.Channel<ICcaReports>("CcaReports");
+            var gil = server.AddAgent(token, "Gil", "g");
+            server.AddAgent(token, "Hal", "h");
+            Report[] list = null;
+            Assert.Equal(0, reports.getReports(token, null, null, null, ref list));
+            Assert.Equal(19, list.Length);
+            Assert.Equal(0, reports.getReports(token, new[] { 1, 18 }, null, null, ref list));
+            Assert.Equal(new[] { "Agent", "SLA" }, list.Select(r => r.Name));
+            ReportParam[] prms = null;
+            Assert.Equal(0, reports.LstReportParameters(token, 1, ref prms));
+            Assert.Equal(ReportDataType.String, Assert.Single(prms).DataType);
+
+            prms[0].Value = "Gil";
+            long qid = 0;
+            Assert.Equal(0, reports.RunReport(token, 1, prms, ref qid));
+            int progress = 0;
+            CcaRequest req = null;
+            Assert.Equal(0, service.GetRequestProgress(qid, ref progress));
+            Assert.Equal(100, progress);
+            Assert.Equal(0, service.GetCcaRequest(qid, false, ref req));
+            byte[] bytes = null;
+            Assert.Equal(0, reports.DownloadReport(token, req.Result, ref bytes));
+            Assert.Equal(gil + "\tGil\n", System.Text.Encoding.UTF8.GetString(bytes).Replace("\r", ""));
+
+            Assert.Equal(0, reports.StopReport(token, qid));
+            Assert.Equal(-2, reports.DownloadReport(token, req.Result, ref bytes));
+            Assert.Equal(-2, reports.StopReport(token, qid));
+            Assert.False(File.Exists(req.Result));
+            Assert.Equal(-2, reports.RunReport(token, 20, prms, ref qid));
+            Assert.Equal(-2, reports.DownloadReport(token, typeof(CcaServer.Server).Assembly.Location, ref bytes));
+            Assert.Throws<FaultException<Fault>>(() => reports.RunReport("nope", 1, prms, ref qid));
+        }
+
+        [Fact]
         public void BadTokenIsAFaultOrMinusOne() {
             Agent[] agents = null;
             long seconds = 0;
