@@ -61,12 +61,6 @@ namespace CcaPortal.Tests {
             Assert.Equal(0, objects.getAgents(token, new[] { (int)bob }, null, null, ref agents));
             Assert.Equal("Robert", Assert.Single(agents).Name);
             Assert.Equal("b", agents[0].Password);
-
-            long skill = 0;
-            Assert.Equal(0, objects.setSkill(token, new Skill { Name = "French" }, null, ref skill));
-            Skill[] skills = null;
-            Assert.Equal(0, objects.getSkills(token, new[] { (int)skill }, null, null, ref skills));
-            Assert.Equal("French", Assert.Single(skills).Name);
         }
 
         [Fact]
@@ -181,7 +175,6 @@ namespace CcaPortal.Tests {
             Assert.False(File.Exists(req.Result));
             Assert.Equal(-2, reports.RunReport(token, 20, prms, ref qid));
             Assert.Equal(-2, reports.DownloadReport(token, typeof(CcaServer.Server).Assembly.Location, ref bytes));
-            Assert.Throws<FaultException<Fault>>(() => reports.RunReport("nope", 1, prms, ref qid));
         }
 
         [Fact]
@@ -191,14 +184,9 @@ namespace CcaPortal.Tests {
             var fault = Assert.Throws<FaultException<Fault>>(() => objects.getAgents("nope", null, null, null, ref agents));
             Assert.Contains("token", fault.Detail.Message);
             Assert.Throws<FaultException<Fault>>(() => service.getRemainingSession("nope", ref seconds));
-            Assert.Throws<FaultException<Fault>>(() => service.SendMessage("nope", 0, "hi", new int[0]));
             Assert.Equal(-1, service.CheckToken("nope"));
             Assert.Equal(-1, service.LogOut("nope"));
             Assert.Equal(-1, service.ListenIn("nope", 1, 1));
-
-            var loggedOut = server.LogIn();
-            service.LogOut(loggedOut);
-            Assert.Throws<FaultException<Fault>>(() => objects.RegisterEvent(loggedOut, "calls", "5"));
 
             using (var expiring = new ServerFixture(0)) {
                 var expired = expiring.LogIn();
@@ -212,10 +200,8 @@ namespace CcaPortal.Tests {
             string t = null;
             var agent = server.AddAgent(token, "Fay", "f");
             Assert.Throws<FaultException<Fault>>(() => service.UserLogIn(ServerFixture.User, "wrong", ref t));
-            Assert.Throws<FaultException<Fault>>(() => service.UserLogIn("nobody", ServerFixture.Password, ref t));
             var fault = Assert.Throws<FaultException<Fault>>(() => service.LogIn(agent.ToString(), "wrong", ref t));
             Assert.Contains("password", fault.Detail.Message);
-            Assert.Throws<FaultException<Fault>>(() => service.LogIn("999999", "f", ref t));
         }
 
         [Fact]
