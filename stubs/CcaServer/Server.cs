@@ -14,7 +14,7 @@ namespace CcaServer {
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public partial class Server : ICcaService {
         class Session {
-            public long Agent;
+            public long? Agent; // null for the user of UserLogIn
             public DateTime Expires;
             public string Address;
             public long SeeInPass;
@@ -63,11 +63,10 @@ namespace CcaServer {
             return Kind<Agent>().Values.Cast<Agent>().FirstOrDefault(a => a.ID.ToString() == agentID && a.Password == password);
         }
 
-        string NewSession(long agent) {
+        string NewSession(long? agent) {
             var token = Guid.NewGuid().ToString();
-            var remote = (RemoteEndpointMessageProperty)OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name];
             sessions[token] = new Session {
-                Agent = agent, Expires = DateTime.Now.AddSeconds(settings.SessionTimeout), Address = remote.Address, SeeInPass = random.Next()
+                Agent = agent, Expires = DateTime.Now.AddSeconds(settings.SessionTimeout), Address = GetIPAddress(), SeeInPass = random.Next()
             };
             return token;
         }
@@ -79,7 +78,7 @@ namespace CcaServer {
 
         public short UserLogIn(string username, string password, ref string token) {
             if (username != settings.User || password != settings.Password) throw Fault("Wrong user name or password.");
-            token = NewSession(0);
+            token = NewSession(null);
             return 0;
         }
 
