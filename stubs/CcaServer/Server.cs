@@ -56,7 +56,7 @@ namespace CcaServer {
         }
 
         Session LiveAgent(long agentid) {
-            return sessions.Values.FirstOrDefault(s => s.Agent == agentid && s.Expires > DateTime.Now);
+            return sessions.Keys.Select(Live).FirstOrDefault(s => s != null && s.Agent == agentid);
         }
 
         Agent FindAgent(string agentID, string password) {
