@@ -11,6 +11,8 @@ namespace CcaPortal.Tests {
     public sealed class ServerFixture : IDisposable {
         public const string User = "admin", Password = "secret";
         public readonly string BaseAddress;
+        public readonly ICcaService Service;
+        public readonly ICcaObjects Objects;
         readonly ServiceHost host;
 
         public ServerFixture() : this(1800) { }
@@ -24,14 +26,13 @@ namespace CcaPortal.Tests {
                 User = User, Password = Password, SessionTimeout = sessionTimeout,
                 ApplicationFiles = Path.GetDirectoryName(typeof(Server).Assembly.Location)
             });
+            Service = Channel<ICcaService>("CcaService");
+            Objects = Channel<ICcaObjects>("CcaObjects");
         }
 
         public T Channel<T>(string endpoint) {
             return new ChannelFactory<T>(new BasicHttpBinding(), BaseAddress + endpoint).CreateChannel();
         }
-
-        public ICcaService Service { get { return Channel<ICcaService>("CcaService"); } }
-        public ICcaObjects Objects { get { return Channel<ICcaObjects>("CcaObjects"); } }
 
         public string LogIn() {
             string token = null;
